@@ -1,0 +1,25 @@
+// The example: uses every job of the three bindings on the stand-in host and prints what it gets.
+using System;
+using Com.Syrador.Creditcarddesign;
+
+class Program
+{
+    static void Main()
+    {
+        Console.WriteLine("Card number and expiry formatting");
+        Console.WriteLine("  FormatCardNumber (Visa):        " + CreditCardUtils.FormatCardNumber("4111111111111111", " "));
+        Console.WriteLine("  FormatCardNumber (Amex):        " + CreditCardUtils.FormatCardNumber("378282246310005", "-"));
+        Console.WriteLine("  HandleCardNumber (\"411111\"):    " + CreditCardUtils.HandleCardNumber("411111"));
+        Console.WriteLine("  HandleCardNumber (\"411111\", -): " + CreditCardUtils.HandleCardNumber("411111", "-"));
+        Console.WriteLine("  HandleExpiration (\"1225\"):      " + CreditCardUtils.HandleExpiration("1225"));
+        Console.WriteLine("  HandleExpiration (\"12\", \"25\"):  " + CreditCardUtils.HandleExpiration("12", "25"));
+
+        Console.WriteLine("Card type detection");
+        foreach (var number in new[] { "4111111111111111", "5500000000000004", "378282246310005", "6011000000000004", "9999" })
+            Console.WriteLine($"  SelectCardType ({number}): {CreditCardUtils.SelectCardType(number)}");
+        Console.WriteLine("  SelectCardLength (AmexCard): " + CreditCardUtils.SelectCardLength(CreditCardUtils.CardType.AmexCard));
+        Console.WriteLine("  SelectCardLength (VisaCard): " + CreditCardUtils.SelectCardLength(CreditCardUtils.CardType.VisaCard));
+        Console.WriteLine("  CardType.Values (): " + string.Join(", ", (object[]) CreditCardUtils.CardType.Values()));
+        Console.WriteLine("  CardType.ValueOf (\"VISA_CARD\"): " + CreditCardUtils.CardType.ValueOf("VISA_CARD"));
+    }
+}

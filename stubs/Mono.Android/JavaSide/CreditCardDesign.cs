@@ -1,0 +1,121 @@
+// Stand-in for the Java side of the card entry library (com.syrador.creditcarddesign), which can't
+// be had here: written from the binding's names, constants and comments, doing the work they name.
+using System;
+using System.Linq;
+using android.content;
+using android.util;
+using android.view;
+using android.widget;
+
+namespace com.syrador.creditcarddesign
+{
+    internal class CreditCardUtils
+    {
+        public const int CARD_NUMBER_PAGE = 0;
+        public const int CARD_EXPIRY_PAGE = 1;
+        public const int CARD_CVV_PAGE = 2;
+        public const int CARD_NAME_PAGE = 3;
+        public const int CARD_SIDE_BACK = 0;
+        public const int CARD_SIDE_FRONT = 1;
+        public const string CARD_NUMBER_FORMAT = "XXXX XXXX XXXX XXXX";
+        public const string CARD_NUMBER_FORMAT_AMEX = "XXXX XXXXXX XXXXX";
+        public const char CHAR_X = 'X';
+        public const int MAX_LENGTH_CARD_NUMBER = 16;
+        public const int MAX_LENGTH_CARD_NUMBER_AMEX = 15;
+        public const string SLASH_SEPERATOR = "/";
+        public const string SPACE_SEPERATOR = " ";
+        public const string EXTRA_CARD_NUMBER = "card_number";
+        public const string EXTRA_CARD_EXPIRY = "card_expiry";
+        public const string EXTRA_CARD_CVV = "card_cvv";
+        public const string EXTRA_CARD_HOLDER_NAME = "card_holder_name";
+
+        internal sealed class CardType : java.lang.Enum
+        {
+            public static readonly CardType VISA_CARD = new(nameof(VISA_CARD), 0);
+            public static readonly CardType MASTER_CARD = new(nameof(MASTER_CARD), 1);
+            public static readonly CardType AMEX_CARD = new(nameof(AMEX_CARD), 2);
+            public static readonly CardType DISCOVER_CARD = new(nameof(DISCOVER_CARD), 3);
+            public static readonly CardType UNKNOWN_CARD = new(nameof(UNKNOWN_CARD), 4);
+
+            static readonly CardType[] all = { VISA_CARD, MASTER_CARD, AMEX_CARD, DISCOVER_CARD, UNKNOWN_CARD };
+
+            CardType(string name, int ordinal) : base(name, ordinal)
+            {
+            }
+
+            public static CardType[] values() => (CardType[]) all.Clone();
+
+            public static CardType valueOf(string name) =>
+                Array.Find(all, t => t.name() == name) ?? throw new ArgumentException("No enum constant CardType." + name);
+        }
+
+        public CreditCardUtils()
+        {
+        }
+
+        static string digitsOf(string text) => new string((text ?? "").Where(char.IsAsciiDigit).ToArray());
+
+        static bool startsWithin(string digits, int length, int low, int high) =>
+            digits.Length >= length && int.Parse(digits.Substring(0, length)) is var prefix && prefix >= low && prefix <= high;
+
+        public static CardType selectCardType(string cardNumber)
+        {
+            var digits = digitsOf(cardNumber);
+            if (digits.StartsWith('4'))
+                return CardType.VISA_CARD;
+            if (startsWithin(digits, 2, 51, 55) || startsWithin(digits, 4, 2221, 2720))
+                return CardType.MASTER_CARD;
+            if (digits.StartsWith("34") || digits.StartsWith("37"))
+                return CardType.AMEX_CARD;
+            if (digits.StartsWith("6011") || digits.StartsWith("65") || startsWithin(digits, 3, 644, 649))
+                return CardType.DISCOVER_CARD;
+            return CardType.UNKNOWN_CARD;
+        }
+
+        public static int selectCardLength(CardType cardType) =>
+            cardType == CardType.AMEX_CARD ? MAX_LENGTH_CARD_NUMBER_AMEX : MAX_LENGTH_CARD_NUMBER;
+
+        /// <summary>The number's digits, as many as its card type allows, and the template that groups them.</summary>
+        static string cardDigits(string cardNumber, out string format)
+        {
+            var type = selectCardType(cardNumber);
+            var digits = digitsOf(cardNumber);
+            format = type == CardType.AMEX_CARD ? CARD_NUMBER_FORMAT_AMEX : CARD_NUMBER_FORMAT;
+            return digits.Substring(0, Math.Min(digits.Length, selectCardLength(type)));
+        }
+
+        /// <summary>The whole card face: the digits in the template's groups, X where none is given yet.</summary>
+        public static string formatCardNumber(string inputCardNumber, string seperator)
+        {
+            var digits = cardDigits(inputCardNumber, out var format);
+            int next = 0;
+            return string.Concat(format.Select(c => c != CHAR_X ? seperator : next < digits.Length ? digits[next++].ToString() : CHAR_X.ToString()));
+        }
+
+        public static string handleCardNumber(string inputCardNumber) => handleCardNumber(inputCardNumber, SPACE_SEPERATOR);
+
+        /// <summary>The number as typed so far, grouped as the template groups it.</summary>
+        public static string handleCardNumber(string inputCardNumber, string seperator)
+        {
+            var digits = cardDigits(inputCardNumber, out var format);
+            var typed = "";
+            for (int i = 0, next = 0; next < digits.Length; i++)
+                typed += format[i] == CHAR_X ? digits[next++].ToString() : seperator;
+            return typed;
+        }
+
+        /// <summary>The expiry as typed so far: month, then the slash and the year once a year digit is there.</summary>
+        public static string handleExpiration(string dateYear)
+        {
+            var digits = digitsOf(dateYear);
+            digits = digits.Substring(0, Math.Min(digits.Length, 4));
+            return digits.Length > 2 ? digits.Substring(0, 2) + SLASH_SEPERATOR + digits.Substring(2) : digits;
+        }
+
+        public static string handleExpiration(string month, string year)
+        {
+            var yearDigits = digitsOf(year);
+            return handleExpiration(digitsOf(month).PadLeft(2, '0') + (yearDigits.Length > 2 ? yearDigits.Substring(yearDigits.Length - 2) : yearDigits));
+        }
+    }
+}
