@@ -1,6 +1,8 @@
 // The example: uses every job of the three bindings on the stand-in host and prints what it gets.
 using System;
+using Android.App;
 using Com.Syrador.Creditcarddesign;
+using Stubs;
 
 class Program
 {
@@ -21,5 +23,36 @@ class Program
         Console.WriteLine("  SelectCardLength (VisaCard): " + CreditCardUtils.SelectCardLength(CreditCardUtils.CardType.VisaCard));
         Console.WriteLine("  CardType.Values (): " + string.Join(", ", (object[]) CreditCardUtils.CardType.Values()));
         Console.WriteLine("  CardType.ValueOf (\"VISA_CARD\"): " + CreditCardUtils.CardType.ValueOf("VISA_CARD"));
+
+        Console.WriteLine("Credit card view");
+        var activity = new Activity();
+        var card = new CreditCardView(activity);
+        activity.SetContentView(card);
+        card.CardNumber = "4111111111111111";
+        card.CardHolderName = "ADA LOVELACE";
+        card.SetCardExpiry("1225");
+        card.CVV = "123";
+        card.SetCVV(456);
+        Console.WriteLine($"  number {card.CardNumber}, name {card.CardHolderName}, expiry {card.Expiry}, CVV {card.CVV}, type {card.CardType}");
+        Show("front");
+        card.ShowBack();
+        Show("after ShowBack ()");
+        card.ShowFrontImmediate();
+        card.CardNumber = "378282246310005";
+        card.AnimateChange(card, card, 3);
+        card.ShowAnimation(card, card, 3);
+        card.PaintCard();
+        card.RevealCardAnimation();
+        Console.WriteLine($"  type {card.CardType}, SelectCard () gives a {card.SelectCard ().GetType ().Name}");
+        Show("Amex front");
+        card.ShowBackImmediate();
+        card.ShowFront();
+        }
+
+    static void Show(string what)
+    {
+        Console.WriteLine($"  screen, {what}:");
+        foreach (var line in Device.Screen().Split('\n'))
+            Console.WriteLine("    | " + line);
     }
 }

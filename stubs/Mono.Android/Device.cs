@@ -13,9 +13,12 @@ namespace Stubs
         internal static readonly List<android.app.Activity> activities = new();
         internal static readonly List<android.app.Dialog> dialogs = new();
 
-        /// <summary>The activities' content views, then the shown dialogs on top.</summary>
+        /// <summary>
+        /// The content view of the activity started last, which covers those started before it, then
+        /// the shown dialogs on top.
+        /// </summary>
         static IEnumerable<View> Windows =>
-            activities.Select(a => a.contentView).Concat(dialogs.Select(d => d.contentView)).Where(v => v != null);
+            activities.TakeLast(1).Select(a => a.contentView).Concat(dialogs.Select(d => d.contentView)).Where(v => v != null);
 
         static List<(string text, Action tap)> Shown(View window)
         {

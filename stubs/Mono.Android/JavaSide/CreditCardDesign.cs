@@ -118,4 +118,145 @@ namespace com.syrador.creditcarddesign
             return handleExpiration(digitsOf(month).PadLeft(2, '0') + (yearDigits.Length > 2 ? yearDigits.Substring(yearDigits.Length - 2) : yearDigits));
         }
     }
+
+    /// <summary>A card design: the background drawable of both faces and the logo the front shows.</summary>
+    internal class CardSelector
+    {
+        public static readonly CardSelector VISA = new(1, "VISA");
+        public static readonly CardSelector MASTER = new(2, "MasterCard");
+        public static readonly CardSelector AMEX = new(3, "AMERICAN EXPRESS");
+        public static readonly CardSelector DISCOVER = new(4, "DISCOVER");
+        public static readonly CardSelector DEFAULT = new(5, "");
+
+        public readonly int cardDrawable;
+        public readonly string logo;
+
+        public CardSelector(int cardDrawable, string logo)
+        {
+            this.cardDrawable = cardDrawable;
+            this.logo = logo;
+        }
+    }
+
+    /// <summary>
+    /// A card with a front face (logo, number, holder's name, expiry) and a back face (CVV). No
+    /// time passes on the stand-in's screen, so a flip or an animation lands at once.
+    /// </summary>
+    internal class CreditCardView : FrameLayout
+    {
+        readonly LinearLayout front, back;
+        readonly TextView logoView, numberView, nameView, expiryView, cvvView;
+        string cardNumber = "", cardHolderName = "", cvv = "", expiry = "";
+
+        public CreditCardView(Context context) : this(context, null)
+        {
+        }
+
+        public CreditCardView(Context context, AttributeSet attrs) : this(context, attrs, 0)
+        {
+        }
+
+        public CreditCardView(Context context, AttributeSet attrs, int defStyleAttr) : base(context)
+        {
+            front = new LinearLayout(context);
+            back = new LinearLayout(context);
+            logoView = face(front);
+            numberView = face(front);
+            nameView = face(front);
+            expiryView = face(front);
+            cvvView = face(back);
+            addView(front);
+            addView(back);
+            numberView.setText(CreditCardUtils.formatCardNumber(cardNumber, CreditCardUtils.SPACE_SEPERATOR));
+            paintCard();
+            showFrontImmediate();
+        }
+
+        static TextView face(LinearLayout side)
+        {
+            var text = new TextView(null);
+            side.addView(text);
+            return text;
+        }
+
+        public void setCardNumber(string rawCardNumber)
+        {
+            cardNumber = rawCardNumber ?? "";
+            numberView.setText(CreditCardUtils.formatCardNumber(cardNumber, CreditCardUtils.SPACE_SEPERATOR));
+            revealCardAnimation();
+        }
+
+        public string getCardNumber() => cardNumber;
+
+        public CreditCardUtils.CardType getCardType() => CreditCardUtils.selectCardType(cardNumber);
+
+        public void setCardHolderName(string cardHolderName)
+        {
+            this.cardHolderName = cardHolderName ?? "";
+            nameView.setText(this.cardHolderName);
+        }
+
+        public string getCardHolderName() => cardHolderName;
+
+        public void setCVV(string cvv)
+        {
+            this.cvv = cvv ?? "";
+            cvvView.setText(this.cvv);
+        }
+
+        public void setCVV(int cvvInt) => setCVV(cvvInt.ToString());
+
+        public string getCVV() => cvv;
+
+        public void setCardExpiry(string dateYear)
+        {
+            expiry = CreditCardUtils.handleExpiration(dateYear);
+            expiryView.setText(expiry);
+        }
+
+        public string getExpiry() => expiry;
+
+        /// <summary>The design for the number's card type.</summary>
+        public CardSelector selectCard()
+        {
+            var type = getCardType();
+            return type == CreditCardUtils.CardType.VISA_CARD ? CardSelector.VISA
+                : type == CreditCardUtils.CardType.MASTER_CARD ? CardSelector.MASTER
+                : type == CreditCardUtils.CardType.AMEX_CARD ? CardSelector.AMEX
+                : type == CreditCardUtils.CardType.DISCOVER_CARD ? CardSelector.DISCOVER
+                : CardSelector.DEFAULT;
+        }
+
+        public void paintCard()
+        {
+            var card = selectCard();
+            front.setBackgroundResource(card.cardDrawable);
+            back.setBackgroundResource(card.cardDrawable);
+            logoView.setText(card.logo);
+        }
+
+        public void revealCardAnimation()
+        {
+            animateChange(front, logoView, selectCard().cardDrawable);
+            paintCard();
+        }
+
+        public void animateChange(View cardContainer, View v, int drawableId) => showAnimation(cardContainer, v, drawableId);
+
+        public void showAnimation(View cardContainer, View v, int drawableId) => cardContainer.setBackgroundResource(drawableId);
+
+        public void showFront() => showFrontImmediate();
+
+        public void showFrontImmediate() => showSide(CreditCardUtils.CARD_SIDE_FRONT);
+
+        public void showBack() => showBackImmediate();
+
+        public void showBackImmediate() => showSide(CreditCardUtils.CARD_SIDE_BACK);
+
+        void showSide(int side)
+        {
+            front.setVisibility(side == CreditCardUtils.CARD_SIDE_FRONT ? View.VISIBLE : View.GONE);
+            back.setVisibility(side == CreditCardUtils.CARD_SIDE_BACK ? View.VISIBLE : View.GONE);
+        }
+    }
 }
