@@ -1,7 +1,10 @@
 // The example: uses every job of the three bindings on the stand-in host and prints what it gets.
 using System;
 using Android.App;
+using Android.OS;
+using AndroidX.Fragment.App;
 using Com.Syrador.Creditcarddesign;
+using Com.Syrador.Creditcarddesign.Pager;
 using Stubs;
 
 class Program
@@ -47,7 +50,24 @@ class Program
         Show("Amex front");
         card.ShowBackImmediate();
         card.ShowFront();
+
+        Console.WriteLine("Card entry pager");
+        var args = new Bundle();
+        args.PutString(CreditCardUtils.ExtraCardNumber, "4111111111111111");
+        var adapter = new CardFragmentAdapter(new FragmentActivity().SupportFragmentManager, args);
+        adapter.CardEntryEdit += (sender, e) => Console.WriteLine($"  CardEntryEdit: page {e.P0}, text \"{e.P1}\"");
+        adapter.CardEntryComplete += (sender, e) => Console.WriteLine($"  CardEntryComplete: page {e.P0}");
+        adapter.SetMaxCVV(4);
+        adapter.Focus(CreditCardUtils.CardCvvPage);
+        Console.WriteLine($"  Count {adapter.Count}");
+        for (int page = 0; page < adapter.Count; page++) {
+            var fragment = (CreditCardFragment) adapter.GetItem(page);
+            Console.WriteLine($"  GetItem ({page}) is a {fragment.GetType().Name}, GetIndex gives {adapter.GetIndex(fragment)}");
         }
+        var expiryPage = (CreditCardFragment) adapter.GetItem(CreditCardUtils.CardExpiryPage);
+        adapter.OnEdit(expiryPage, "12/25");
+        adapter.OnActionComplete(expiryPage);
+    }
 
     static void Show(string what)
     {

@@ -260,3 +260,70 @@ namespace com.syrador.creditcarddesign
         }
     }
 }
+
+namespace com.syrador.creditcarddesign.pager
+{
+    using android.os;
+    using androidx.fragment.app;
+
+    /// <summary>What an entry page reports to.</summary>
+    internal interface IActionListener
+    {
+        void onActionComplete(CreditCardFragment fragment);
+
+        void onEdit(CreditCardFragment fragment, string edit);
+    }
+
+    /// <summary>A card entry page: a field that starts from the value the Bundle holds under its key.</summary>
+    internal class CreditCardFragment : Fragment
+    {
+        internal readonly EditText field = new(null);
+
+        public CreditCardFragment(Bundle args, string key, IActionListener actionListener)
+        {
+            setArguments(args);
+            field.setText(args?.getString(key));
+            field.addTextChangedListener(text => actionListener.onEdit(this, text));
+        }
+    }
+
+    /// <summary>The four card entry pages, at CARD_NUMBER_PAGE, CARD_EXPIRY_PAGE, CARD_CVV_PAGE and CARD_NAME_PAGE.</summary>
+    internal class CardFragmentAdapter : FragmentStatePagerAdapter, IActionListener
+    {
+        internal interface ICardEntryCompleteListener
+        {
+            void onCardEntryComplete(int currentIndex);
+
+            void onCardEntryEdit(int currentIndex, string partialCardText);
+        }
+
+        readonly CreditCardFragment[] pages;
+        ICardEntryCompleteListener cardEntryCompleteListener;
+
+        public CardFragmentAdapter(FragmentManager fm, Bundle args) : base(fm)
+        {
+            pages = new[] {
+                CreditCardUtils.EXTRA_CARD_NUMBER,
+                CreditCardUtils.EXTRA_CARD_EXPIRY,
+                CreditCardUtils.EXTRA_CARD_CVV,
+                CreditCardUtils.EXTRA_CARD_HOLDER_NAME,
+            }.Select(key => new CreditCardFragment(args, key, this)).ToArray();
+        }
+
+        public override int getCount() => pages.Length;
+
+        public override Fragment getItem(int position) => pages[position];
+
+        public int getIndex(CreditCardFragment fragment) => Array.IndexOf(pages, fragment);
+
+        public void focus(int position) => pages[position].field.requestFocus();
+
+        public void setMaxCVV(int maxCVV) => pages[CreditCardUtils.CARD_CVV_PAGE].field.setMaxLength(maxCVV);
+
+        public void setOnCardEntryCompleteListener(ICardEntryCompleteListener listener) => cardEntryCompleteListener = listener;
+
+        public void onEdit(CreditCardFragment fragment, string edit) => cardEntryCompleteListener?.onCardEntryEdit(getIndex(fragment), edit);
+
+        public void onActionComplete(CreditCardFragment fragment) => cardEntryCompleteListener?.onCardEntryComplete(getIndex(fragment));
+    }
+}
