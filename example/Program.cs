@@ -1,10 +1,12 @@
 // The example: uses every job of the three bindings on the stand-in host and prints what it gets.
 using System;
+using System.Collections.Generic;
 using Android.App;
 using Android.OS;
 using AndroidX.Fragment.App;
 using Com.Syrador.Creditcarddesign;
 using Com.Syrador.Creditcarddesign.Pager;
+using IN.GalaxyOfAndroid.SpinerDialogLib;
 using Stubs;
 
 class Program
@@ -67,12 +69,48 @@ class Program
         var expiryPage = (CreditCardFragment) adapter.GetItem(CreditCardUtils.CardExpiryPage);
         adapter.OnEdit(expiryPage, "12/25");
         adapter.OnActionComplete(expiryPage);
+
+        Console.WriteLine("Searchable spinner dialog");
+        var cities = new List<string> { "Berlin", "Bern", "Oslo", "Lisbon", "Seoul" };
+        var dialog = new SpinnerDialog(new Activity(), cities, "Pick a city", 0, "Close");
+        dialog.BindOnSpinerListener((item, position) => Console.WriteLine($"  picked \"{item}\" at {position}"));
+        dialog.SetCancellable(true);
+        dialog.SetShowKeyboard(true);
+        dialog.SetTitleColor(-16777216);
+        dialog.SetItemColor(-12303292);
+        dialog.SetCloseColor(-65536);
+        dialog.SetItemDividerColor(-3355444);
+        dialog.SetSearchIconColor(-7829368);
+        dialog.SetSearchTextColor(-16777216);
+        dialog.ShowSpinerDialog();
+        Show("dialog");
+        Device.Type("Be");
+        Show("after typing \"Be\"");
+        Device.Tap("Bern");
+        Show("after tapping Bern");
+        dialog.SetUseContainsFilter(true);
+        dialog.ShowSpinerDialog();
+        Device.Type("on");
+        Show("contains filter, after typing \"on\"");
+        dialog.CloseSpinerDialog();
+        new SpinnerDialog(new Activity(), cities, "Three arguments").ShowSpinerDialog();
+        new SpinnerDialog(new Activity(), cities, "Four arguments", 0).ShowSpinerDialog();
+        new SpinnerDialog(new Activity(), cities, "Four arguments", "Done").ShowSpinerDialog();
+        Show("three more dialogs");
+
+        Console.WriteLine("Contains filter");
+        var containsAdapter = new ArrayAdapterWithContainsFilter(new Activity(), 0, cities);
+        containsAdapter.GetContainsFilter("ER");
+        Console.WriteLine($"  GetContainsFilter (\"ER\"): Count {containsAdapter.Count}, items {containsAdapter.GetItem(0)}, {containsAdapter.GetItem(1)}");
+        containsAdapter.GetContainsFilter("");
+        Console.WriteLine($"  GetContainsFilter (\"\"): Count {containsAdapter.Count}");
     }
 
     static void Show(string what)
     {
         Console.WriteLine($"  screen, {what}:");
-        foreach (var line in Device.Screen().Split('\n'))
+        var screen = Device.Screen();
+        foreach (var line in (screen.Length == 0 ? "(nothing)" : screen).Split('\n'))
             Console.WriteLine("    | " + line);
     }
 }
