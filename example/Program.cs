@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using Android.App;
 using Android.OS;
+using Android.Runtime;
 using AndroidX.Fragment.App;
 using Com.Syrador.Creditcarddesign;
 using Com.Syrador.Creditcarddesign.Pager;
@@ -104,6 +105,16 @@ class Program
         Console.WriteLine($"  GetContainsFilter (\"ER\"): Count {containsAdapter.Count}, items {containsAdapter.GetItem(0)}, {containsAdapter.GetItem(1)}");
         containsAdapter.GetContainsFilter("");
         Console.WriteLine($"  GetContainsFilter (\"\"): Count {containsAdapter.Count}");
+
+        Console.WriteLine("Type registrations");
+        var host = new Activity();
+        var stepIndicator = JNIEnv.StartCreateInstance("com/valrorex/stepindicator/StepIndicator", "(Landroid/content/Context;)V", new JValue(host.Handle));
+        JNIEnv.FinishCreateInstance(stepIndicator, "(Landroid/content/Context;)V", new JValue(host.Handle));
+        Console.WriteLine("  a Java StepIndicator reaches C# as a " + Java.Lang.Object.GetObject<Android.Views.View>(stepIndicator, JniHandleOwnership.TransferLocalRef).GetType());
+        var dialogArgs = new[] { new JValue(host.Handle), new JValue(JavaList<string>.ToLocalJniHandle(cities)), new JValue(JNIEnv.NewString("Steps")) };
+        var javaDialog = JNIEnv.StartCreateInstance("in/galaxyofandroid/spinerdialog/SpinnerDialog", "(Landroid/app/Activity;Ljava/util/ArrayList;Ljava/lang/String;)V", dialogArgs);
+        JNIEnv.FinishCreateInstance(javaDialog, "(Landroid/app/Activity;Ljava/util/ArrayList;Ljava/lang/String;)V", dialogArgs);
+        Console.WriteLine("  a Java SpinnerDialog reaches C# as a " + Java.Lang.Object.GetObject<Java.Lang.Object>(javaDialog, JniHandleOwnership.TransferLocalRef).GetType());
     }
 
     static void Show(string what)
