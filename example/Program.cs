@@ -32,6 +32,11 @@ class Program
 
         Console.WriteLine("Credit card view");
         var activity = new Activity();
+        foreach (var other in new[] { new CreditCardView(activity, null), new CreditCardView(activity, null, 0) }) {
+            activity.SetContentView(other);
+            other.CardHolderName = "GRACE HOPPER";
+            Console.WriteLine("  a view from another constructor shows: " + Device.Screen().Replace("\n", " / "));
+        }
         var card = new CreditCardView(activity);
         activity.SetContentView(card);
         card.CardNumber = "4111111111111111";
@@ -49,7 +54,7 @@ class Program
         card.ShowAnimation(card, card, 3);
         card.PaintCard();
         card.RevealCardAnimation();
-        Console.WriteLine($"  type {card.CardType}, SelectCard () gives a {card.SelectCard ().GetType ().Name}");
+        Console.WriteLine($"  type {card.CardType}, SelectCard () gives a {card.SelectCard().GetType().Name}");
         Show("Amex front");
         card.ShowBackImmediate();
         card.ShowFront();
@@ -58,8 +63,10 @@ class Program
         var args = new Bundle();
         args.PutString(CreditCardUtils.ExtraCardNumber, "4111111111111111");
         var adapter = new CardFragmentAdapter(new FragmentActivity().SupportFragmentManager, args);
-        adapter.CardEntryEdit += (sender, e) => Console.WriteLine($"  CardEntryEdit: page {e.P0}, text \"{e.P1}\"");
-        adapter.CardEntryComplete += (sender, e) => Console.WriteLine($"  CardEntryComplete: page {e.P0}");
+        EventHandler<CardFragmentAdapter.CardEntryEditEventArgs> onEdit = (sender, e) => Console.WriteLine($"  CardEntryEdit: page {e.P0}, text \"{e.P1}\"");
+        EventHandler<CardFragmentAdapter.CardEntryCompleteEventArgs> onComplete = (sender, e) => Console.WriteLine($"  CardEntryComplete: page {e.P0}");
+        adapter.CardEntryEdit += onEdit;
+        adapter.CardEntryComplete += onComplete;
         adapter.SetMaxCVV(4);
         adapter.Focus(CreditCardUtils.CardCvvPage);
         Console.WriteLine($"  Count {adapter.Count}");
@@ -70,6 +77,12 @@ class Program
         var expiryPage = (CreditCardFragment) adapter.GetItem(CreditCardUtils.CardExpiryPage);
         adapter.OnEdit(expiryPage, "12/25");
         adapter.OnActionComplete(expiryPage);
+        adapter.CardEntryComplete -= onComplete;
+        Console.WriteLine("  with the CardEntryComplete handler removed:");
+        adapter.OnEdit(expiryPage, "11/26");
+        adapter.OnActionComplete(expiryPage);
+        adapter.CardEntryEdit -= onEdit;
+        adapter.OnEdit(expiryPage, "10/27");
 
         Console.WriteLine("Searchable spinner dialog");
         var cities = new List<string> { "Berlin", "Bern", "Oslo", "Lisbon", "Seoul" };
@@ -94,6 +107,11 @@ class Program
         Device.Type("on");
         Show("contains filter, after typing \"on\"");
         dialog.CloseSpinerDialog();
+        Show("after CloseSpinerDialog ()");
+        dialog.BindOnSpinerListener((Action<string, int>) null);
+        dialog.ShowSpinerDialog();
+        Device.Tap("Oslo");
+        Console.WriteLine("  a tap with a null Action picked nothing");
         new SpinnerDialog(new Activity(), cities, "Three arguments").ShowSpinerDialog();
         new SpinnerDialog(new Activity(), cities, "Four arguments", 0).ShowSpinerDialog();
         new SpinnerDialog(new Activity(), cities, "Four arguments", "Done").ShowSpinerDialog();
