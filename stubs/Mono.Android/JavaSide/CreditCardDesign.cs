@@ -31,15 +31,15 @@ namespace com.syrador.creditcarddesign
 
         internal sealed class CardType : java.lang.Enum
         {
-            public static readonly CardType VISA_CARD = new(nameof(VISA_CARD), 0);
-            public static readonly CardType MASTER_CARD = new(nameof(MASTER_CARD), 1);
-            public static readonly CardType AMEX_CARD = new(nameof(AMEX_CARD), 2);
-            public static readonly CardType DISCOVER_CARD = new(nameof(DISCOVER_CARD), 3);
-            public static readonly CardType UNKNOWN_CARD = new(nameof(UNKNOWN_CARD), 4);
+            public static readonly CardType VISA_CARD = new(nameof(VISA_CARD));
+            public static readonly CardType MASTER_CARD = new(nameof(MASTER_CARD));
+            public static readonly CardType AMEX_CARD = new(nameof(AMEX_CARD));
+            public static readonly CardType DISCOVER_CARD = new(nameof(DISCOVER_CARD));
+            public static readonly CardType UNKNOWN_CARD = new(nameof(UNKNOWN_CARD));
 
             static readonly CardType[] all = { VISA_CARD, MASTER_CARD, AMEX_CARD, DISCOVER_CARD, UNKNOWN_CARD };
 
-            CardType(string name, int ordinal) : base(name, ordinal)
+            CardType(string name) : base(name)
             {
             }
 

@@ -18,17 +18,13 @@ namespace java.lang
     internal abstract class Enum
     {
         readonly string _name;
-        readonly int _ordinal;
 
-        protected Enum(string name, int ordinal)
+        protected Enum(string name)
         {
             _name = name;
-            _ordinal = ordinal;
         }
 
         public string name() => _name;
-
-        public int ordinal() => _ordinal;
 
         public override string ToString() => _name;
     }
@@ -327,8 +323,6 @@ namespace androidx.fragment.app
         android.os.Bundle arguments;
 
         public void setArguments(android.os.Bundle args) => arguments = args;
-
-        public android.os.Bundle getArguments() => arguments;
     }
 
     internal class FragmentManager
