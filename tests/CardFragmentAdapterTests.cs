@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using Android.Runtime;
 using AndroidX.Fragment.App;
 using Android.OS;
 using Com.Syrador.Creditcarddesign;
@@ -58,8 +60,8 @@ public class CardFragmentAdapterTests
         var adapter = NewAdapter();
         var edits = new List<string>();
         var completes = new List<int>();
-        System.EventHandler<CardFragmentAdapter.CardEntryEditEventArgs> onEdit = (sender, e) => edits.Add(e.P1);
-        System.EventHandler<CardFragmentAdapter.CardEntryCompleteEventArgs> onComplete = (sender, e) => completes.Add(e.P0);
+        EventHandler<CardFragmentAdapter.CardEntryEditEventArgs> onEdit = (sender, e) => edits.Add(e.P1);
+        EventHandler<CardFragmentAdapter.CardEntryCompleteEventArgs> onComplete = (sender, e) => completes.Add(e.P0);
         var name = (CreditCardFragment) adapter.GetItem(CreditCardUtils.CardNamePage);
 
         adapter.CardEntryComplete += onComplete;
@@ -82,5 +84,14 @@ public class CardFragmentAdapterTests
         Assert.NotSame(adapter.Listeners[0], adapter.Listeners[2]);
         adapter.OnActionComplete(name);
         Assert.Equal(new[] { CreditCardUtils.CardNamePage }, completes);
+    }
+
+    [Fact]
+    public void AJavaObjectThatIsNoListenerIsNotWrappedAsOne()
+    {
+        var text = JNIEnv.NewString("not a listener");
+        var error = Assert.Throws<InvalidCastException>(
+            () => Java.Lang.Object.GetObject<CardFragmentAdapter.ICardEntryCompleteListener>(text, JniHandleOwnership.TransferLocalRef));
+        Assert.Contains("java.lang.String", error.Message);
     }
 }

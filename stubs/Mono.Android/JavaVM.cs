@@ -255,7 +255,7 @@ namespace Stubs
                 return peer;
             }
             var peerType = type.IsInterface ? Invoker(type) : PeerType(target.GetType(), type);
-            return (Java.Lang.Object) Activator.CreateInstance(peerType, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
+            return (Java.Lang.Object) Activator.CreateInstance(peerType, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DoNotWrapExceptions,
                 null, new object[] { handle, transfer }, null);
         }
 
