@@ -11,10 +11,7 @@ namespace com.syrador.creditcarddesign
 {
     internal class CreditCardUtils
     {
-        public const int CARD_NUMBER_PAGE = 0;
-        public const int CARD_EXPIRY_PAGE = 1;
         public const int CARD_CVV_PAGE = 2;
-        public const int CARD_NAME_PAGE = 3;
         public const int CARD_SIDE_BACK = 0;
         public const int CARD_SIDE_FRONT = 1;
         public const string CARD_NUMBER_FORMAT = "XXXX XXXX XXXX XXXX";
@@ -146,7 +143,7 @@ namespace com.syrador.creditcarddesign
     {
         readonly LinearLayout front, back;
         readonly TextView logoView, numberView, nameView, expiryView, cvvView;
-        string cardNumber = "", cardHolderName = "", cvv = "", expiry = "";
+        string cardNumber, cardHolderName = "", cvv = "", expiry = "";
 
         public CreditCardView(Context context) : this(context, null)
         {
@@ -167,8 +164,7 @@ namespace com.syrador.creditcarddesign
             cvvView = face(back);
             addView(front);
             addView(back);
-            numberView.setText(CreditCardUtils.formatCardNumber(cardNumber, CreditCardUtils.SPACE_SEPERATOR));
-            paintCard();
+            setCardNumber("");
             showFrontImmediate();
         }
 
@@ -287,7 +283,7 @@ namespace com.syrador.creditcarddesign.pager
         }
     }
 
-    /// <summary>The four card entry pages, at CARD_NUMBER_PAGE, CARD_EXPIRY_PAGE, CARD_CVV_PAGE and CARD_NAME_PAGE.</summary>
+    /// <summary>The four card entry pages: number, expiry, CVV (at CARD_CVV_PAGE) and name, in the binding's page order.</summary>
     internal class CardFragmentAdapter : FragmentStatePagerAdapter, IActionListener
     {
         internal interface ICardEntryCompleteListener
