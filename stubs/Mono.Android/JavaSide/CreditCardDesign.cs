@@ -277,7 +277,6 @@ namespace com.syrador.creditcarddesign.pager
 
         public CreditCardFragment(Bundle args, string key, IActionListener actionListener)
         {
-            setArguments(args);
             field.setText(args?.getString(key));
             field.addTextChangedListener(text => actionListener.onEdit(this, text));
         }

@@ -320,9 +320,6 @@ namespace androidx.fragment.app
 {
     internal class Fragment
     {
-        android.os.Bundle arguments;
-
-        public void setArguments(android.os.Bundle args) => arguments = args;
     }
 
     internal class FragmentManager
