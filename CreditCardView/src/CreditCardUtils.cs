@@ -13,35 +13,35 @@ namespace Com.Syrador.Creditcarddesign {
 		/// must stay equal to the Java constants.
 		/// </summary>
 		[Register ("CARD_CVV_PAGE")]
-		public const int CardCvvPage = (int) 2;
+		public const int CardCvvPage = 2;
 
 		[Register ("CARD_EXPIRY_PAGE")]
-		public const int CardExpiryPage = (int) 1;
+		public const int CardExpiryPage = 1;
 
 		[Register ("CARD_NAME_PAGE")]
-		public const int CardNamePage = (int) 3;
+		public const int CardNamePage = 3;
 
 		/// <summary>
 		/// Sixteen X placeholders in groups of 4-4-4-4, matching MaxLengthCardNumber. The Amex
 		/// template groups 4-6-5, which is fifteen, matching MaxLengthCardNumberAmex.
 		/// </summary>
 		[Register ("CARD_NUMBER_FORMAT")]
-		public const string CardNumberFormat = (string) "XXXX XXXX XXXX XXXX";
+		public const string CardNumberFormat = "XXXX XXXX XXXX XXXX";
 
 		[Register ("CARD_NUMBER_FORMAT_AMEX")]
-		public const string CardNumberFormatAmex = (string) "XXXX XXXXXX XXXXX";
+		public const string CardNumberFormatAmex = "XXXX XXXXXX XXXXX";
 
 		[Register ("CARD_NUMBER_PAGE")]
-		public const int CardNumberPage = (int) 0;
+		public const int CardNumberPage = 0;
 
 		/// <summary>
 		/// Back is 0 and front is 1, so a zeroed int means the back side, not the front.
 		/// </summary>
 		[Register ("CARD_SIDE_BACK")]
-		public const int CardSideBack = (int) 0;
+		public const int CardSideBack = 0;
 
 		[Register ("CARD_SIDE_FRONT")]
-		public const int CardSideFront = (int) 1;
+		public const int CardSideFront = 1;
 
 		/// <summary>
 		/// (char)88 is 'X', the placeholder letter used in both format templates.
@@ -50,41 +50,41 @@ namespace Com.Syrador.Creditcarddesign {
 		public const char CharX = (char) 88;
 
 		[Register ("EXTRA_CARD_CVV")]
-		public const string ExtraCardCvv = (string) "card_cvv";
+		public const string ExtraCardCvv = "card_cvv";
 
 		[Register ("EXTRA_CARD_EXPIRY")]
-		public const string ExtraCardExpiry = (string) "card_expiry";
+		public const string ExtraCardExpiry = "card_expiry";
 
 		[Register ("EXTRA_CARD_HOLDER_NAME")]
-		public const string ExtraCardHolderName = (string) "card_holder_name";
+		public const string ExtraCardHolderName = "card_holder_name";
 
 		[Register ("EXTRA_CARD_NUMBER")]
-		public const string ExtraCardNumber = (string) "card_number";
+		public const string ExtraCardNumber = "card_number";
 
 		[Register ("EXTRA_CARD_SHOW_CARD_SIDE")]
-		public const string ExtraCardShowCardSide = (string) "card_side";
+		public const string ExtraCardShowCardSide = "card_side";
 
 		[Register ("EXTRA_ENTRY_START_PAGE")]
-		public const string ExtraEntryStartPage = (string) "start_page";
+		public const string ExtraEntryStartPage = "start_page";
 
 		/// <summary>
 		/// This key is separate from ExtraCardExpiry. One names the expiry value and this one names
 		/// the validation flag, so the two must not be swapped.
 		/// </summary>
 		[Register ("EXTRA_VALIDATE_EXPIRY_DATE")]
-		public const string ExtraValidateExpiryDate = (string) "expiry_date";
+		public const string ExtraValidateExpiryDate = "expiry_date";
 
 		[Register ("MAX_LENGTH_CARD_NUMBER")]
-		public const int MaxLengthCardNumber = (int) 16;
+		public const int MaxLengthCardNumber = 16;
 
 		[Register ("MAX_LENGTH_CARD_NUMBER_AMEX")]
-		public const int MaxLengthCardNumberAmex = (int) 15;
+		public const int MaxLengthCardNumberAmex = 15;
 
 		[Register ("SLASH_SEPERATOR")]
-		public const string SlashSeperator = (string) "/";
+		public const string SlashSeperator = "/";
 
 		[Register ("SPACE_SEPERATOR")]
-		public const string SpaceSeperator = (string) " ";
+		public const string SpaceSeperator = " ";
 
 		/// <summary>
 		/// All field and method lookups for this class go through this table. The JNI name must
@@ -231,9 +231,8 @@ namespace Com.Syrador.Creditcarddesign {
 			const string __id = "selectCardLength.(Lcom/syrador/creditcarddesign/CreditCardUtils$CardType;)I";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				// The cast to System.Object forces a plain reference test for null. A null card
-				// type is passed to Java as a null reference.
-				__args [0] = new JniArgumentValue ((global::System.Object) cardType == null ? IntPtr.Zero : ((global::Java.Lang.Object) cardType).Handle);
+				// A null card type is passed to Java as a null reference.
+				__args [0] = new JniArgumentValue (cardType == null ? IntPtr.Zero : cardType.Handle);
 				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
 				return __rm;
 			} finally {

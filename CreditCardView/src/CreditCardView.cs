@@ -57,7 +57,7 @@ namespace Com.Syrador.Creditcarddesign {
 
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null context is passed as a Java null reference.
-			__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+			__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : context.Handle);
 			// The Java object is allocated first, then the handle is bound to this peer, and only
 			// then does the Java constructor run. Keep this order: if the Java constructor calls
 			// an overridden virtual method, that call must already find this managed instance.
@@ -81,7 +81,7 @@ namespace Com.Syrador.Creditcarddesign {
 				return;
 
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+			__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : context.Handle);
 			// A null attribute set is passed as a Java null reference, which the Java view
 			// constructors accept for views made in code.
 			__args [1] = new JniArgumentValue (attrs == null ? IntPtr.Zero : ((global::Java.Lang.Object) attrs).Handle);
@@ -102,7 +102,7 @@ namespace Com.Syrador.Creditcarddesign {
 				return;
 
 			JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-			__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+			__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : context.Handle);
 			__args [1] = new JniArgumentValue (attrs == null ? IntPtr.Zero : ((global::Java.Lang.Object) attrs).Handle);
 			// defStyleAttr crosses unchanged as a Java int. The Java side interprets it, with 0
 			// commonly meaning no default style attribute.
@@ -410,8 +410,8 @@ namespace Com.Syrador.Creditcarddesign {
 
 			JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 			// Null views become Java null references.
-			__args [0] = new JniArgumentValue (cardContainer == null ? IntPtr.Zero : ((global::Java.Lang.Object) cardContainer).Handle);
-			__args [1] = new JniArgumentValue (v == null ? IntPtr.Zero : ((global::Java.Lang.Object) v).Handle);
+			__args [0] = new JniArgumentValue (cardContainer == null ? IntPtr.Zero : cardContainer.Handle);
+			__args [1] = new JniArgumentValue (v == null ? IntPtr.Zero : v.Handle);
 			// drawableId is passed through unchanged as a Java int. It is not checked here.
 			__args [2] = new JniArgumentValue (drawableId);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
@@ -612,8 +612,8 @@ namespace Com.Syrador.Creditcarddesign {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 			// These arguments are marshalled the same way as in AnimateChange: null views become
 			// Java null and the ints go through unchanged.
-			__args [0] = new JniArgumentValue (cardContainer == null ? IntPtr.Zero : ((global::Java.Lang.Object) cardContainer).Handle);
-			__args [1] = new JniArgumentValue (v == null ? IntPtr.Zero : ((global::Java.Lang.Object) v).Handle);
+			__args [0] = new JniArgumentValue (cardContainer == null ? IntPtr.Zero : cardContainer.Handle);
+			__args [1] = new JniArgumentValue (v == null ? IntPtr.Zero : v.Handle);
 			__args [2] = new JniArgumentValue (drawableId);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			// This keeps both views reachable until the Java animation call has returned.
@@ -800,7 +800,7 @@ namespace Com.Syrador.Creditcarddesign {
 				// GetObjectClass yields a local reference that is only valid in the current JNI
 				// frame. It is promoted to a global reference so later calls on other frames can
 				// use it, and the local one is freed at once.
-				IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 				this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 				JNIEnv.DeleteLocalRef (local_ref);
 			}
@@ -843,7 +843,7 @@ namespace Com.Syrador.Creditcarddesign {
 				__args [0] = new JValue (native_p0);
 				// The result arrives as a local reference that the returned wrapper takes over
 				// through TransferLocalRef.
-				var __rm = global::Java.Lang.Object.GetObject<global::Com.Syrador.Creditcarddesign.CardSelector> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getCardSelector_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				var __rm = global::Java.Lang.Object.GetObject<global::Com.Syrador.Creditcarddesign.CardSelector> (JNIEnv.CallObjectMethod (Handle, id_getCardSelector_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 				// The local reference for the string argument is released once the call has
 				// returned.
 				JNIEnv.DeleteLocalRef (native_p0);

@@ -74,8 +74,8 @@ namespace Com.Syrador.Creditcarddesign.Pager
                 return;
 
             global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[2];
-            __args[0] = new JniArgumentValue((fm == null) ? IntPtr.Zero : ((global::Java.Lang.Object)fm).Handle);
-            __args[1] = new JniArgumentValue((args == null) ? IntPtr.Zero : ((global::Java.Lang.Object)args).Handle);
+            __args[0] = new JniArgumentValue((fm == null) ? IntPtr.Zero : fm.Handle);
+            __args[1] = new JniArgumentValue((args == null) ? IntPtr.Zero : args.Handle);
             // GetType() rather than the fixed type lets a managed subclass get its own Java type,
             // so its overrides are reachable from Java.
             var __r = _members.InstanceMethods.StartCreateInstance("(Landroidx/fragment/app/FragmentManager;Landroid/os/Bundle;)V", GetType(), __args);
@@ -197,7 +197,7 @@ namespace Com.Syrador.Creditcarddesign.Pager
             {
                 global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[1];
                 // A null fragment is passed to Java as a null reference.
-                __args[0] = new JniArgumentValue((fragment == null) ? IntPtr.Zero : ((global::Java.Lang.Object)fragment).Handle);
+                __args[0] = new JniArgumentValue((fragment == null) ? IntPtr.Zero : fragment.Handle);
                 var __rm = _members.InstanceMethods.InvokeVirtualInt32Method(__id, this, __args);
                 return __rm;
             }
@@ -272,7 +272,7 @@ namespace Com.Syrador.Creditcarddesign.Pager
             {
                 global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[1];
                 // A null fragment is passed to Java as a null reference.
-                __args[0] = new JniArgumentValue((fragment == null) ? IntPtr.Zero : ((global::Java.Lang.Object)fragment).Handle);
+                __args[0] = new JniArgumentValue((fragment == null) ? IntPtr.Zero : fragment.Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
             }
             finally
@@ -314,7 +314,7 @@ namespace Com.Syrador.Creditcarddesign.Pager
             try
             {
                 global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[2];
-                __args[0] = new JniArgumentValue((fragment == null) ? IntPtr.Zero : ((global::Java.Lang.Object)fragment).Handle);
+                __args[0] = new JniArgumentValue((fragment == null) ? IntPtr.Zero : fragment.Handle);
                 __args[1] = new JniArgumentValue(native_edit);
                 _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
             }
@@ -532,7 +532,7 @@ namespace Com.Syrador.Creditcarddesign.Pager
             {
                 // The Java constructor runs only after the handle is attached, and sender is set
                 // last.
-                global::Android.Runtime.JNIEnv.FinishCreateInstance(((global::Java.Lang.Object)this).Handle, "()V");
+                global::Android.Runtime.JNIEnv.FinishCreateInstance(Handle, "()V");
                 this.sender = sender;
             }
 

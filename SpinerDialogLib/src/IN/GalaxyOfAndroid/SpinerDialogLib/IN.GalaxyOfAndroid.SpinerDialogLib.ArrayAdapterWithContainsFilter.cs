@@ -53,12 +53,12 @@ public class ArrayAdapterWithContainsFilter : global::Android.Widget.ArrayAdapte
 			const string __id = "(Landroid/app/Activity;ILjava/util/ArrayList;)V";
 
 			var __args = stackalloc JniArgumentValue [3];
-			__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+			__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 			__args [1] = new JniArgumentValue (items_view);
 			__args [2] = new JniArgumentValue (native_items);
 			// Start and Finish wrap the Java constructor call, and SetHandle must come between
 			// them so the object has its handle before Finish runs.
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 		} finally {

@@ -54,7 +54,7 @@ internal class IOnSpinerItemClickInvoker : global::Java.Lang.Object, IOnSpinerIt
 
 	public IOnSpinerItemClickInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 	{
-		IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+		IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 		this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
@@ -87,7 +87,7 @@ internal class IOnSpinerItemClickInvoker : global::Java.Lang.Object, IOnSpinerIt
 		JValue* __args = stackalloc JValue [2];
 		__args [0] = new JValue (native_item);
 		__args [1] = new JValue (position);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onClick_Ljava_lang_String_I, __args);
+		JNIEnv.CallVoidMethod (Handle, id_onClick_Ljava_lang_String_I, __args);
 		JNIEnv.DeleteLocalRef (native_item);
 	}
 }

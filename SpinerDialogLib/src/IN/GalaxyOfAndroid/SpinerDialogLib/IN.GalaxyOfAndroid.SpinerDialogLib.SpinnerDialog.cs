@@ -55,14 +55,14 @@ public class SpinnerDialog : global::Java.Lang.Object {
 
 			var __args = stackalloc JniArgumentValue [5];
 			// A null activity is passed to Java as a null reference, and it is not rejected here.
-			__args [0] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
+			__args [0] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : activity.Handle);
 			__args [1] = new JniArgumentValue (native_items);
 			__args [2] = new JniArgumentValue (native_dialogTitle);
 			__args [3] = new JniArgumentValue (style);
 			__args [4] = new JniArgumentValue (native_closeTitle);
 			// SetHandle has to run between Start and Finish so the wrapper owns the new Java
 			// object before Finish completes it.
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 		} finally {
@@ -91,10 +91,10 @@ public class SpinnerDialog : global::Java.Lang.Object {
 			const string __id = "(Landroid/app/Activity;Ljava/util/ArrayList;Ljava/lang/String;)V";
 
 			var __args = stackalloc JniArgumentValue [3];
-			__args [0] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
+			__args [0] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : activity.Handle);
 			__args [1] = new JniArgumentValue (native_items);
 			__args [2] = new JniArgumentValue (native_dialogTitle);
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 		} finally {
@@ -120,11 +120,11 @@ public class SpinnerDialog : global::Java.Lang.Object {
 			const string __id = "(Landroid/app/Activity;Ljava/util/ArrayList;Ljava/lang/String;I)V";
 
 			var __args = stackalloc JniArgumentValue [4];
-			__args [0] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
+			__args [0] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : activity.Handle);
 			__args [1] = new JniArgumentValue (native_items);
 			__args [2] = new JniArgumentValue (native_dialogTitle);
 			__args [3] = new JniArgumentValue (style);
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 		} finally {
@@ -151,11 +151,11 @@ public class SpinnerDialog : global::Java.Lang.Object {
 			const string __id = "(Landroid/app/Activity;Ljava/util/ArrayList;Ljava/lang/String;Ljava/lang/String;)V";
 
 			var __args = stackalloc JniArgumentValue [4];
-			__args [0] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
+			__args [0] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : activity.Handle);
 			__args [1] = new JniArgumentValue (native_items);
 			__args [2] = new JniArgumentValue (native_dialogTitle);
 			__args [3] = new JniArgumentValue (native_closeTitle);
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 		} finally {
