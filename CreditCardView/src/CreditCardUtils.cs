@@ -233,8 +233,7 @@ namespace Com.Syrador.Creditcarddesign {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null card type is passed to Java as a null reference.
 				__args [0] = new JniArgumentValue (cardType == null ? IntPtr.Zero : cardType.Handle);
-				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeInt32Method (__id, __args);
 			} finally {
 				// KeepAlive holds the managed peer until the Java call returns, so its handle
 				// cannot be released while Java still reads it.

@@ -125,14 +125,7 @@ namespace Com.Syrador.Creditcarddesign.Pager
             get
             {
                 const string __id = "getCount.()I";
-                try
-                {
-                    var __rm = _members.InstanceMethods.InvokeVirtualInt32Method(__id, this, null);
-                    return __rm;
-                }
-                finally
-                {
-                }
+                return _members.InstanceMethods.InvokeVirtualInt32Method(__id, this, null);
             }
         }
 
@@ -158,15 +151,9 @@ namespace Com.Syrador.Creditcarddesign.Pager
         public virtual unsafe void Focus(int position)
         {
             const string __id = "focus.(I)V";
-            try
-            {
-                global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[1];
-                __args[0] = new global::Java.Interop.JniArgumentValue(position);
-                _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
-            }
-            finally
-            {
-            }
+            global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[1];
+            __args[0] = new global::Java.Interop.JniArgumentValue(position);
+            _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
         }
 
         static Delegate cb_getIndex_Lcom_syrador_creditcarddesign_pager_CreditCardFragment_;
@@ -183,8 +170,7 @@ namespace Com.Syrador.Creditcarddesign.Pager
             var __this = global::Java.Lang.Object.GetObject<global::Com.Syrador.Creditcarddesign.Pager.CardFragmentAdapter>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             var fragment = global::Java.Lang.Object.GetObject<global::Com.Syrador.Creditcarddesign.Pager.CreditCardFragment>(native_fragment, JniHandleOwnership.DoNotTransfer);
             // fragment may be null when Java passes a null reference.
-            int __ret = __this.GetIndex(fragment);
-            return __ret;
+            return __this.GetIndex(fragment);
         }
 #pragma warning restore 0169
 
@@ -198,8 +184,7 @@ namespace Com.Syrador.Creditcarddesign.Pager
                 global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[1];
                 // A null fragment is passed to Java as a null reference.
                 __args[0] = new JniArgumentValue((fragment == null) ? IntPtr.Zero : fragment.Handle);
-                var __rm = _members.InstanceMethods.InvokeVirtualInt32Method(__id, this, __args);
-                return __rm;
+                return _members.InstanceMethods.InvokeVirtualInt32Method(__id, this, __args);
             }
             finally
             {
@@ -232,18 +217,12 @@ namespace Com.Syrador.Creditcarddesign.Pager
         public override unsafe global::AndroidX.Fragment.App.Fragment GetItem(int position)
         {
             const string __id = "getItem.(I)Landroidx/fragment/app/Fragment;";
-            try
-            {
-                global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[1];
-                __args[0] = new global::Java.Interop.JniArgumentValue(position);
-                var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, __args);
-                // TransferLocalRef hands the returned local reference to the wrapper, which then
-                // owns and frees it. A null Java result gives null here.
-                return global::Java.Lang.Object.GetObject<global::AndroidX.Fragment.App.Fragment>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            }
-            finally
-            {
-            }
+            global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[1];
+            __args[0] = new global::Java.Interop.JniArgumentValue(position);
+            var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, __args);
+            // TransferLocalRef hands the returned local reference to the wrapper, which then
+            // owns and frees it. A null Java result gives null here.
+            return global::Java.Lang.Object.GetObject<global::AndroidX.Fragment.App.Fragment>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         static Delegate cb_onActionComplete_Lcom_syrador_creditcarddesign_pager_CreditCardFragment_;
@@ -347,16 +326,10 @@ namespace Com.Syrador.Creditcarddesign.Pager
         public virtual unsafe void SetMaxCVV(int maxCVV)
         {
             const string __id = "setMaxCVV.(I)V";
-            try
-            {
-                global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[1];
-                // maxCVV goes to Java unchanged. This method checks no range.
-                __args[0] = new global::Java.Interop.JniArgumentValue(maxCVV);
-                _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
-            }
-            finally
-            {
-            }
+            global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[1];
+            // maxCVV goes to Java unchanged. This method checks no range.
+            __args[0] = new global::Java.Interop.JniArgumentValue(maxCVV);
+            _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
         }
 
         static Delegate cb_setOnCardEntryCompleteListener_Lcom_syrador_creditcarddesign_pager_CardFragmentAdapter_ICardEntryCompleteListener_;
