@@ -1,12 +1,6 @@
 using System;
 using Android.Runtime;
-using Android.Util;
-using Android.Content;
-using Android.Widget;
-using Android.Views;
 using Java.Interop;
-using Java.Lang;
-using Com.Syrador.Creditcarddesign;
 namespace Com.Syrador.Creditcarddesign {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.syrador.creditcarddesign']/class[@name='CreditCardView']"

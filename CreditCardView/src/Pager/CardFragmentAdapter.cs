@@ -1,6 +1,4 @@
-using Android.OS;
 using Android.Runtime;
-using AndroidX.Fragment.App;
 using Java.Interop;
 using System;
 
