@@ -1,4 +1,4 @@
-// The example: uses every job of the three bindings on the stand-in host and prints what it gets.
+// The example: uses every part of the three bindings on the stand-in host and prints what it gets.
 using System;
 using System.Collections.Generic;
 using Android.App;
