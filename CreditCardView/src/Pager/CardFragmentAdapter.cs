@@ -89,8 +89,9 @@ namespace Com.Syrador.Creditcarddesign.Pager
             GC.KeepAlive(args);
         }
 
-        static Delegate cb_getCount;
 #pragma warning disable 0169
+        static Delegate cb_getCount;
+#pragma warning restore 0169
         /// <summary>
         /// The delegate is created on first use and cached so each registration reuses one
         /// instance. The Register attribute on Count names this method by string, so renaming it
@@ -114,7 +115,6 @@ namespace Com.Syrador.Creditcarddesign.Pager
             var __this = global::Java.Lang.Object.GetObject<global::Com.Syrador.Creditcarddesign.Pager.CardFragmentAdapter>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             return __this.Count;
         }
-#pragma warning restore 0169
 
         public override unsafe int Count
         {
@@ -127,8 +127,9 @@ namespace Com.Syrador.Creditcarddesign.Pager
             }
         }
 
-        static Delegate cb_focus_I;
 #pragma warning disable 0169
+        static Delegate cb_focus_I;
+#pragma warning restore 0169
         static Delegate GetFocus_IHandler()
         {
             if (cb_focus_I == null)
@@ -142,7 +143,6 @@ namespace Com.Syrador.Creditcarddesign.Pager
             // position is forwarded unchanged to the managed Focus, which may be overridden.
             __this.Focus(position);
         }
-#pragma warning restore 0169
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.syrador.creditcarddesign.pager']/class[@name='CardFragmentAdapter']/method[@name='focus' and count(parameter)=1 and parameter[1][@type='int']]"
         [Register("focus", "(I)V", "GetFocus_IHandler")]
@@ -154,8 +154,9 @@ namespace Com.Syrador.Creditcarddesign.Pager
             _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
         }
 
-        static Delegate cb_getIndex_Lcom_syrador_creditcarddesign_pager_CreditCardFragment_;
 #pragma warning disable 0169
+        static Delegate cb_getIndex_Lcom_syrador_creditcarddesign_pager_CreditCardFragment_;
+#pragma warning restore 0169
         static Delegate GetGetIndex_Lcom_syrador_creditcarddesign_pager_CreditCardFragment_Handler()
         {
             if (cb_getIndex_Lcom_syrador_creditcarddesign_pager_CreditCardFragment_ == null)
@@ -170,7 +171,6 @@ namespace Com.Syrador.Creditcarddesign.Pager
             // fragment may be null when Java passes a null reference.
             return __this.GetIndex(fragment);
         }
-#pragma warning restore 0169
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.syrador.creditcarddesign.pager']/class[@name='CardFragmentAdapter']/method[@name='getIndex' and count(parameter)=1 and parameter[1][@type='com.syrador.creditcarddesign.pager.CreditCardFragment']]"
         [Register("getIndex", "(Lcom/syrador/creditcarddesign/pager/CreditCardFragment;)I", "GetGetIndex_Lcom_syrador_creditcarddesign_pager_CreditCardFragment_Handler")]
@@ -192,8 +192,9 @@ namespace Com.Syrador.Creditcarddesign.Pager
             }
         }
 
-        static Delegate cb_getItem_I;
 #pragma warning disable 0169
+        static Delegate cb_getItem_I;
+#pragma warning restore 0169
         static Delegate GetGetItem_IHandler()
         {
             if (cb_getItem_I == null)
@@ -208,7 +209,6 @@ namespace Com.Syrador.Creditcarddesign.Pager
             // would pass a reference that managed code may later free.
             return JNIEnv.ToLocalJniHandle(__this.GetItem(position));
         }
-#pragma warning restore 0169
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.syrador.creditcarddesign.pager']/class[@name='CardFragmentAdapter']/method[@name='getItem' and count(parameter)=1 and parameter[1][@type='int']]"
         [Register("getItem", "(I)Landroidx/fragment/app/Fragment;", "GetGetItem_IHandler")]
@@ -223,8 +223,9 @@ namespace Com.Syrador.Creditcarddesign.Pager
             return global::Java.Lang.Object.GetObject<global::AndroidX.Fragment.App.Fragment>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
-        static Delegate cb_onActionComplete_Lcom_syrador_creditcarddesign_pager_CreditCardFragment_;
 #pragma warning disable 0169
+        static Delegate cb_onActionComplete_Lcom_syrador_creditcarddesign_pager_CreditCardFragment_;
+#pragma warning restore 0169
         static Delegate GetOnActionComplete_Lcom_syrador_creditcarddesign_pager_CreditCardFragment_Handler()
         {
             if (cb_onActionComplete_Lcom_syrador_creditcarddesign_pager_CreditCardFragment_ == null)
@@ -238,7 +239,6 @@ namespace Com.Syrador.Creditcarddesign.Pager
             var fragment = global::Java.Lang.Object.GetObject<global::Com.Syrador.Creditcarddesign.Pager.CreditCardFragment>(native_fragment, JniHandleOwnership.DoNotTransfer);
             __this.OnActionComplete(fragment);
         }
-#pragma warning restore 0169
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.syrador.creditcarddesign.pager']/class[@name='CardFragmentAdapter']/method[@name='onActionComplete' and count(parameter)=1 and parameter[1][@type='com.syrador.creditcarddesign.pager.CreditCardFragment']]"
         [Register("onActionComplete", "(Lcom/syrador/creditcarddesign/pager/CreditCardFragment;)V", "GetOnActionComplete_Lcom_syrador_creditcarddesign_pager_CreditCardFragment_Handler")]
@@ -260,8 +260,9 @@ namespace Com.Syrador.Creditcarddesign.Pager
             }
         }
 
-        static Delegate cb_onEdit_Lcom_syrador_creditcarddesign_pager_CreditCardFragment_Ljava_lang_String_;
 #pragma warning disable 0169
+        static Delegate cb_onEdit_Lcom_syrador_creditcarddesign_pager_CreditCardFragment_Ljava_lang_String_;
+#pragma warning restore 0169
         static Delegate GetOnEdit_Lcom_syrador_creditcarddesign_pager_CreditCardFragment_Ljava_lang_String_Handler()
         {
             if (cb_onEdit_Lcom_syrador_creditcarddesign_pager_CreditCardFragment_Ljava_lang_String_ == null)
@@ -278,7 +279,6 @@ namespace Com.Syrador.Creditcarddesign.Pager
             string edit = JNIEnv.GetString(native_edit, JniHandleOwnership.DoNotTransfer);
             __this.OnEdit(fragment, edit);
         }
-#pragma warning restore 0169
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.syrador.creditcarddesign.pager']/class[@name='CardFragmentAdapter']/method[@name='onEdit' and count(parameter)=2 and parameter[1][@type='com.syrador.creditcarddesign.pager.CreditCardFragment'] and parameter[2][@type='java.lang.String']]"
         [Register("onEdit", "(Lcom/syrador/creditcarddesign/pager/CreditCardFragment;Ljava/lang/String;)V", "GetOnEdit_Lcom_syrador_creditcarddesign_pager_CreditCardFragment_Ljava_lang_String_Handler")]
@@ -303,8 +303,9 @@ namespace Com.Syrador.Creditcarddesign.Pager
             }
         }
 
-        static Delegate cb_setMaxCVV_I;
 #pragma warning disable 0169
+        static Delegate cb_setMaxCVV_I;
+#pragma warning restore 0169
         static Delegate GetSetMaxCVV_IHandler()
         {
             if (cb_setMaxCVV_I == null)
@@ -317,7 +318,6 @@ namespace Com.Syrador.Creditcarddesign.Pager
             var __this = global::Java.Lang.Object.GetObject<global::Com.Syrador.Creditcarddesign.Pager.CardFragmentAdapter>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             __this.SetMaxCVV(maxCVV);
         }
-#pragma warning restore 0169
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.syrador.creditcarddesign.pager']/class[@name='CardFragmentAdapter']/method[@name='setMaxCVV' and count(parameter)=1 and parameter[1][@type='int']]"
         [Register("setMaxCVV", "(I)V", "GetSetMaxCVV_IHandler")]
@@ -330,8 +330,9 @@ namespace Com.Syrador.Creditcarddesign.Pager
             _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
         }
 
-        static Delegate cb_setOnCardEntryCompleteListener_Lcom_syrador_creditcarddesign_pager_CardFragmentAdapter_ICardEntryCompleteListener_;
 #pragma warning disable 0169
+        static Delegate cb_setOnCardEntryCompleteListener_Lcom_syrador_creditcarddesign_pager_CardFragmentAdapter_ICardEntryCompleteListener_;
+#pragma warning restore 0169
         static Delegate GetSetOnCardEntryCompleteListener_Lcom_syrador_creditcarddesign_pager_CardFragmentAdapter_ICardEntryCompleteListener_Handler()
         {
             if (cb_setOnCardEntryCompleteListener_Lcom_syrador_creditcarddesign_pager_CardFragmentAdapter_ICardEntryCompleteListener_ == null)
@@ -345,7 +346,6 @@ namespace Com.Syrador.Creditcarddesign.Pager
             var listener = global::Java.Lang.Object.GetObject<global::Com.Syrador.Creditcarddesign.Pager.CardFragmentAdapter.ICardEntryCompleteListener>(native_listener, JniHandleOwnership.DoNotTransfer);
             __this.SetOnCardEntryCompleteListener(listener);
         }
-#pragma warning restore 0169
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.syrador.creditcarddesign.pager']/class[@name='CardFragmentAdapter']/method[@name='setOnCardEntryCompleteListener' and count(parameter)=1 and parameter[1][@type='com.syrador.creditcarddesign.pager.CardFragmentAdapter.ICardEntryCompleteListener']]"
         [Register("setOnCardEntryCompleteListener", "(Lcom/syrador/creditcarddesign/pager/CardFragmentAdapter$ICardEntryCompleteListener;)V", "GetSetOnCardEntryCompleteListener_Lcom_syrador_creditcarddesign_pager_CardFragmentAdapter_ICardEntryCompleteListener_Handler")]
@@ -507,7 +507,6 @@ namespace Com.Syrador.Creditcarddesign.Pager
                 this.sender = sender;
             }
 
-#pragma warning disable 0169
             public void OnCardEntryComplete(int p0)
             {
                 // The delegate is copied first so a handler removed on another thread between the
@@ -516,17 +515,14 @@ namespace Com.Syrador.Creditcarddesign.Pager
                 if (__h != null)
                     __h(sender, new CardEntryCompleteEventArgs(p0));
             }
-#pragma warning restore 0169
 
             public global::System.EventHandler<global::Com.Syrador.Creditcarddesign.Pager.CardFragmentAdapter.CardEntryCompleteEventArgs> OnCardEntryCompleteHandler;
-#pragma warning disable 0169
             public void OnCardEntryEdit(int p0, string p1)
             {
                 var __h = OnCardEntryEditHandler;
                 if (__h != null)
                     __h(sender, new CardEntryEditEventArgs(p0, p1));
             }
-#pragma warning restore 0169
 
             public global::System.EventHandler<global::Com.Syrador.Creditcarddesign.Pager.CardFragmentAdapter.CardEntryEditEventArgs> OnCardEntryEditHandler;
             internal static bool __IsEmpty(ICardEntryCompleteListenerImplementor value)
@@ -613,8 +609,9 @@ namespace Com.Syrador.Creditcarddesign.Pager
                 JNIEnv.DeleteLocalRef(local_ref);
             }
 
-            static Delegate cb_onCardEntryComplete_I;
 #pragma warning disable 0169
+            static Delegate cb_onCardEntryComplete_I;
+#pragma warning restore 0169
             static Delegate GetOnCardEntryComplete_IHandler()
             {
                 if (cb_onCardEntryComplete_I == null)
@@ -629,10 +626,10 @@ namespace Com.Syrador.Creditcarddesign.Pager
                 var __this = global::Java.Lang.Object.GetObject<ICardEntryCompleteListener>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
                 __this.OnCardEntryComplete(p0);
             }
-#pragma warning restore 0169
 
-            static Delegate cb_onCardEntryEdit_ILjava_lang_String_;
 #pragma warning disable 0169
+            static Delegate cb_onCardEntryEdit_ILjava_lang_String_;
+#pragma warning restore 0169
             static Delegate GetOnCardEntryEdit_ILjava_lang_String_Handler()
             {
                 if (cb_onCardEntryEdit_ILjava_lang_String_ == null)
@@ -647,7 +644,6 @@ namespace Com.Syrador.Creditcarddesign.Pager
                 string p1 = JNIEnv.GetString(native_p1, JniHandleOwnership.DoNotTransfer);
                 __this.OnCardEntryEdit(p0, p1);
             }
-#pragma warning restore 0169
 
             IntPtr id_onCardEntryComplete_I;
             public unsafe void OnCardEntryComplete(int p0)

@@ -67,8 +67,9 @@ public class ArrayAdapterWithContainsFilter : global::Android.Widget.ArrayAdapte
 		}
 	}
 
-	static Delegate cb_getContainsFilter_Ljava_lang_String_;
 #pragma warning disable 0169
+	static Delegate cb_getContainsFilter_Ljava_lang_String_;
+#pragma warning restore 0169
 	// The delegate is created once and cached, so Java overrides keep calling one stable callback.
 	static Delegate GetGetContainsFilter_Ljava_lang_String_Handler ()
 	{
@@ -85,7 +86,6 @@ public class ArrayAdapterWithContainsFilter : global::Android.Widget.ArrayAdapte
 		var charText = JNIEnv.GetString (native_charText, JniHandleOwnership.DoNotTransfer);
 		__this.GetContainsFilter (charText);
 	}
-#pragma warning restore 0169
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='in.galaxyofandroid.spinerdialog']/class[@name='ArrayAdapterWithContainsFilter']/method[@name='getContainsFilter' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 	[Register ("getContainsFilter", "(Ljava/lang/String;)V", "GetGetContainsFilter_Ljava_lang_String_Handler")]

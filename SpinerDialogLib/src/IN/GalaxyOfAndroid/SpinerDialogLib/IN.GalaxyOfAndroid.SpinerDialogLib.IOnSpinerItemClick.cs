@@ -59,8 +59,9 @@ internal class IOnSpinerItemClickInvoker : global::Java.Lang.Object, IOnSpinerIt
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
 
-	static Delegate cb_onClick_Ljava_lang_String_I;
 #pragma warning disable 0169
+	static Delegate cb_onClick_Ljava_lang_String_I;
+#pragma warning restore 0169
 	static Delegate GetOnClick_Ljava_lang_String_IHandler ()
 	{
 		if (cb_onClick_Ljava_lang_String_I == null)
@@ -76,7 +77,6 @@ internal class IOnSpinerItemClickInvoker : global::Java.Lang.Object, IOnSpinerIt
 		var item = JNIEnv.GetString (native_item, JniHandleOwnership.DoNotTransfer);
 		__this.OnClick (item, position);
 	}
-#pragma warning restore 0169
 
 	IntPtr id_onClick_Ljava_lang_String_I;
 	public unsafe void OnClick (string item, int position)

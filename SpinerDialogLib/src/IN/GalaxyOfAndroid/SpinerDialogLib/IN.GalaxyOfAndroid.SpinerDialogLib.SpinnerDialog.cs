@@ -166,8 +166,9 @@ public class SpinnerDialog : global::Java.Lang.Object {
 		}
 	}
 
-	static Delegate cb_bindOnSpinerListener_Lin_galaxyofandroid_spinerdialog_OnSpinerItemClick_;
 #pragma warning disable 0169
+	static Delegate cb_bindOnSpinerListener_Lin_galaxyofandroid_spinerdialog_OnSpinerItemClick_;
+#pragma warning restore 0169
 	/// <summary>
 	/// The marshalling delegate is created once and cached, so registered Java overrides keep a
 	/// live callback.
@@ -189,7 +190,6 @@ public class SpinnerDialog : global::Java.Lang.Object {
 		var onSpinerItemClick1 = global::Java.Lang.Object.GetObject<IN.GalaxyOfAndroid.SpinerDialogLib.IOnSpinerItemClick> (native_onSpinerItemClick1, JniHandleOwnership.DoNotTransfer);
 		__this.BindOnSpinerListener (onSpinerItemClick1);
 	}
-#pragma warning restore 0169
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='in.galaxyofandroid.spinerdialog']/class[@name='SpinnerDialog']/method[@name='bindOnSpinerListener' and count(parameter)=1 and parameter[1][@type='in.galaxyofandroid.spinerdialog.OnSpinerItemClick']]"
 	[Register ("bindOnSpinerListener", "(Lin/galaxyofandroid/spinerdialog/OnSpinerItemClick;)V", "GetBindOnSpinerListener_Lin_galaxyofandroid_spinerdialog_OnSpinerItemClick_Handler")]
@@ -207,8 +207,9 @@ public class SpinnerDialog : global::Java.Lang.Object {
 		}
 	}
 
-	static Delegate cb_closeSpinerDialog;
 #pragma warning disable 0169
+	static Delegate cb_closeSpinerDialog;
+#pragma warning restore 0169
 	static Delegate GetCloseSpinerDialogHandler ()
 	{
 		if (cb_closeSpinerDialog == null)
@@ -221,7 +222,6 @@ public class SpinnerDialog : global::Java.Lang.Object {
 		var __this = global::Java.Lang.Object.GetObject<SpinnerDialog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 		__this.CloseSpinerDialog ();
 	}
-#pragma warning restore 0169
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='in.galaxyofandroid.spinerdialog']/class[@name='SpinnerDialog']/method[@name='closeSpinerDialog' and count(parameter)=0]"
 	[Register ("closeSpinerDialog", "()V", "GetCloseSpinerDialogHandler")]
@@ -231,8 +231,9 @@ public class SpinnerDialog : global::Java.Lang.Object {
 		_members.InstanceMethods.InvokeVirtualVoidMethod ("closeSpinerDialog.()V", this, null);
 	}
 
-	static Delegate cb_setCancellable_Z;
 #pragma warning disable 0169
+	static Delegate cb_setCancellable_Z;
+#pragma warning restore 0169
 	static Delegate GetSetCancellable_ZHandler ()
 	{
 		if (cb_setCancellable_Z == null)
@@ -248,7 +249,6 @@ public class SpinnerDialog : global::Java.Lang.Object {
 		var __this = global::Java.Lang.Object.GetObject<SpinnerDialog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 		__this.SetCancellable (cancellable);
 	}
-#pragma warning restore 0169
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='in.galaxyofandroid.spinerdialog']/class[@name='SpinnerDialog']/method[@name='setCancellable' and count(parameter)=1 and parameter[1][@type='boolean']]"
 	[Register ("setCancellable", "(Z)V", "GetSetCancellable_ZHandler")]
@@ -260,8 +260,9 @@ public class SpinnerDialog : global::Java.Lang.Object {
 		_members.InstanceMethods.InvokeVirtualVoidMethod ("setCancellable.(Z)V", this, __args);
 	}
 
-	static Delegate cb_setCloseColor_I;
 #pragma warning disable 0169
+	static Delegate cb_setCloseColor_I;
+#pragma warning restore 0169
 	static Delegate GetSetCloseColor_IHandler ()
 	{
 		if (cb_setCloseColor_I == null)
@@ -274,7 +275,6 @@ public class SpinnerDialog : global::Java.Lang.Object {
 		var __this = global::Java.Lang.Object.GetObject<SpinnerDialog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 		__this.SetCloseColor (closeColor);
 	}
-#pragma warning restore 0169
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='in.galaxyofandroid.spinerdialog']/class[@name='SpinnerDialog']/method[@name='setCloseColor' and count(parameter)=1 and parameter[1][@type='int']]"
 	[Register ("setCloseColor", "(I)V", "GetSetCloseColor_IHandler")]
@@ -286,8 +286,9 @@ public class SpinnerDialog : global::Java.Lang.Object {
 		_members.InstanceMethods.InvokeVirtualVoidMethod ("setCloseColor.(I)V", this, __args);
 	}
 
-	static Delegate cb_setItemColor_I;
 #pragma warning disable 0169
+	static Delegate cb_setItemColor_I;
+#pragma warning restore 0169
 	static Delegate GetSetItemColor_IHandler ()
 	{
 		if (cb_setItemColor_I == null)
@@ -300,7 +301,6 @@ public class SpinnerDialog : global::Java.Lang.Object {
 		var __this = global::Java.Lang.Object.GetObject<SpinnerDialog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 		__this.SetItemColor (itemColor);
 	}
-#pragma warning restore 0169
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='in.galaxyofandroid.spinerdialog']/class[@name='SpinnerDialog']/method[@name='setItemColor' and count(parameter)=1 and parameter[1][@type='int']]"
 	[Register ("setItemColor", "(I)V", "GetSetItemColor_IHandler")]
@@ -312,8 +312,9 @@ public class SpinnerDialog : global::Java.Lang.Object {
 		_members.InstanceMethods.InvokeVirtualVoidMethod ("setItemColor.(I)V", this, __args);
 	}
 
-	static Delegate cb_setItemDividerColor_I;
 #pragma warning disable 0169
+	static Delegate cb_setItemDividerColor_I;
+#pragma warning restore 0169
 	static Delegate GetSetItemDividerColor_IHandler ()
 	{
 		if (cb_setItemDividerColor_I == null)
@@ -326,7 +327,6 @@ public class SpinnerDialog : global::Java.Lang.Object {
 		var __this = global::Java.Lang.Object.GetObject<SpinnerDialog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 		__this.SetItemDividerColor (itemDividerColor);
 	}
-#pragma warning restore 0169
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='in.galaxyofandroid.spinerdialog']/class[@name='SpinnerDialog']/method[@name='setItemDividerColor' and count(parameter)=1 and parameter[1][@type='int']]"
 	[Register ("setItemDividerColor", "(I)V", "GetSetItemDividerColor_IHandler")]
@@ -338,8 +338,9 @@ public class SpinnerDialog : global::Java.Lang.Object {
 		_members.InstanceMethods.InvokeVirtualVoidMethod ("setItemDividerColor.(I)V", this, __args);
 	}
 
-	static Delegate cb_setSearchIconColor_I;
 #pragma warning disable 0169
+	static Delegate cb_setSearchIconColor_I;
+#pragma warning restore 0169
 	static Delegate GetSetSearchIconColor_IHandler ()
 	{
 		if (cb_setSearchIconColor_I == null)
@@ -352,7 +353,6 @@ public class SpinnerDialog : global::Java.Lang.Object {
 		var __this = global::Java.Lang.Object.GetObject<SpinnerDialog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 		__this.SetSearchIconColor (searchIconColor);
 	}
-#pragma warning restore 0169
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='in.galaxyofandroid.spinerdialog']/class[@name='SpinnerDialog']/method[@name='setSearchIconColor' and count(parameter)=1 and parameter[1][@type='int']]"
 	[Register ("setSearchIconColor", "(I)V", "GetSetSearchIconColor_IHandler")]
@@ -364,8 +364,9 @@ public class SpinnerDialog : global::Java.Lang.Object {
 		_members.InstanceMethods.InvokeVirtualVoidMethod ("setSearchIconColor.(I)V", this, __args);
 	}
 
-	static Delegate cb_setSearchTextColor_I;
 #pragma warning disable 0169
+	static Delegate cb_setSearchTextColor_I;
+#pragma warning restore 0169
 	static Delegate GetSetSearchTextColor_IHandler ()
 	{
 		if (cb_setSearchTextColor_I == null)
@@ -378,7 +379,6 @@ public class SpinnerDialog : global::Java.Lang.Object {
 		var __this = global::Java.Lang.Object.GetObject<SpinnerDialog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 		__this.SetSearchTextColor (searchTextColor);
 	}
-#pragma warning restore 0169
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='in.galaxyofandroid.spinerdialog']/class[@name='SpinnerDialog']/method[@name='setSearchTextColor' and count(parameter)=1 and parameter[1][@type='int']]"
 	[Register ("setSearchTextColor", "(I)V", "GetSetSearchTextColor_IHandler")]
@@ -390,8 +390,9 @@ public class SpinnerDialog : global::Java.Lang.Object {
 		_members.InstanceMethods.InvokeVirtualVoidMethod ("setSearchTextColor.(I)V", this, __args);
 	}
 
-	static Delegate cb_setShowKeyboard_Z;
 #pragma warning disable 0169
+	static Delegate cb_setShowKeyboard_Z;
+#pragma warning restore 0169
 	static Delegate GetSetShowKeyboard_ZHandler ()
 	{
 		if (cb_setShowKeyboard_Z == null)
@@ -404,7 +405,6 @@ public class SpinnerDialog : global::Java.Lang.Object {
 		var __this = global::Java.Lang.Object.GetObject<SpinnerDialog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 		__this.SetShowKeyboard (showKeyboard);
 	}
-#pragma warning restore 0169
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='in.galaxyofandroid.spinerdialog']/class[@name='SpinnerDialog']/method[@name='setShowKeyboard' and count(parameter)=1 and parameter[1][@type='boolean']]"
 	[Register ("setShowKeyboard", "(Z)V", "GetSetShowKeyboard_ZHandler")]
@@ -415,8 +415,9 @@ public class SpinnerDialog : global::Java.Lang.Object {
 		_members.InstanceMethods.InvokeVirtualVoidMethod ("setShowKeyboard.(Z)V", this, __args);
 	}
 
-	static Delegate cb_setTitleColor_I;
 #pragma warning disable 0169
+	static Delegate cb_setTitleColor_I;
+#pragma warning restore 0169
 	static Delegate GetSetTitleColor_IHandler ()
 	{
 		if (cb_setTitleColor_I == null)
@@ -429,7 +430,6 @@ public class SpinnerDialog : global::Java.Lang.Object {
 		var __this = global::Java.Lang.Object.GetObject<SpinnerDialog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 		__this.SetTitleColor (titleColor);
 	}
-#pragma warning restore 0169
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='in.galaxyofandroid.spinerdialog']/class[@name='SpinnerDialog']/method[@name='setTitleColor' and count(parameter)=1 and parameter[1][@type='int']]"
 	[Register ("setTitleColor", "(I)V", "GetSetTitleColor_IHandler")]
@@ -441,8 +441,9 @@ public class SpinnerDialog : global::Java.Lang.Object {
 		_members.InstanceMethods.InvokeVirtualVoidMethod ("setTitleColor.(I)V", this, __args);
 	}
 
-	static Delegate cb_setUseContainsFilter_Z;
 #pragma warning disable 0169
+	static Delegate cb_setUseContainsFilter_Z;
+#pragma warning restore 0169
 	static Delegate GetSetUseContainsFilter_ZHandler ()
 	{
 		if (cb_setUseContainsFilter_Z == null)
@@ -455,7 +456,6 @@ public class SpinnerDialog : global::Java.Lang.Object {
 		var __this = global::Java.Lang.Object.GetObject<SpinnerDialog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 		__this.SetUseContainsFilter (useContainsFilter);
 	}
-#pragma warning restore 0169
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='in.galaxyofandroid.spinerdialog']/class[@name='SpinnerDialog']/method[@name='setUseContainsFilter' and count(parameter)=1 and parameter[1][@type='boolean']]"
 	[Register ("setUseContainsFilter", "(Z)V", "GetSetUseContainsFilter_ZHandler")]
@@ -466,8 +466,9 @@ public class SpinnerDialog : global::Java.Lang.Object {
 		_members.InstanceMethods.InvokeVirtualVoidMethod ("setUseContainsFilter.(Z)V", this, __args);
 	}
 
-	static Delegate cb_showSpinerDialog;
 #pragma warning disable 0169
+	static Delegate cb_showSpinerDialog;
+#pragma warning restore 0169
 	static Delegate GetShowSpinerDialogHandler ()
 	{
 		if (cb_showSpinerDialog == null)
@@ -484,7 +485,6 @@ public class SpinnerDialog : global::Java.Lang.Object {
 		var __this = global::Java.Lang.Object.GetObject<SpinnerDialog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 		__this.ShowSpinerDialog ();
 	}
-#pragma warning restore 0169
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='in.galaxyofandroid.spinerdialog']/class[@name='SpinnerDialog']/method[@name='showSpinerDialog' and count(parameter)=0]"
 	[Register ("showSpinerDialog", "()V", "GetShowSpinerDialogHandler")]
